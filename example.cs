@@ -9,5 +9,5 @@ typeof(RealisticCombustion.RealisticCombustion).GetMethod("Awake", BindingFlags.
 var atmosphere = new patch_Atmosphere();
 atmosphere.GasMixture.Volatiles.Quantity = float.Parse(args[0]);
 atmosphere.GasMixture.Oxygen.Quantity = float.Parse(args[1]);
-atmosphere.Combust(System.Enum.Parse<Atmosphere.MatterState>(args[2]));
-System.Console.WriteLine($"Burned {atmosphere.BurnedPropaneQuantity}, steam {atmosphere.GasMixture.Water.Quantity}");
+atmosphere.Combust(Enum.Parse<Atmosphere.MatterState>(args[2]));
+Console.WriteLine($"Burned {atmosphere.BurnedPropaneQuantity}, steam {atmosphere.GasMixture.Water.Quantity}");
